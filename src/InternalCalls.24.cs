@@ -2,8 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using WinRTBridge;
 using UnityEngine;
-using UnityEngine.Scripting;
-using UnityEngine.Scripting.APIUpdating;
 
 namespace JalriLin
 {

@@ -1,8 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using UnityEngine.Rendering;
-using UnityEngine.Experimental.Rendering;
-using UnityEngine.Scripting;
 
 namespace JalriLin {
 public static partial class InternalCalls {

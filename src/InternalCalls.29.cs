@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Security;
-using UnityEngine.Bindings;
-using UnityEngine.Internal;
 using UnityEngine;
 using WinRTBridge;
 

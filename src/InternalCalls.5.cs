@@ -1,6 +1,5 @@
 using System;
 using System.Runtime;
-using System.Runtime.InteropServices.WindowsRuntime;
 using WinRTBridge;
 
 namespace JalriLin
