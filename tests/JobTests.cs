@@ -185,6 +185,7 @@ namespace JalriLin.Tests
             InternalCalls.Application_Set_Custom_PropTargetFrameRate(30);
             Assert.Equal(0.5f, InternalCalls.Time_Get_Custom_PropTimeScale());
             Assert.Equal(30, InternalCalls.Application_Get_Custom_PropTargetFrameRate());
+            Assert.True(InternalCalls.IsPlatformInvokeSupported());
             InternalCalls.PlayerPrefs_CUSTOM_GetInt("volume", 7);
             Assert.Equal("PlayerPrefs_CUSTOM_GetInt", Engine.LastName());
             Assert.Equal(7, Engine.LastArgs()[1]);

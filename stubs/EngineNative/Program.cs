@@ -21,7 +21,7 @@ foreach (var m in entries)
     var ps = m.GetParameters();
     var ret = CType(m.ReturnType, m.ReturnParameter);
     c.Append($"\nEXPORT {ret} {m.Name}({(ps.Length == 0 ? "void" : string.Join(", ", ps.Select((p, i) => $"{CType(p.ParameterType, p)} a{i}")))})\n{{\n");
-    var nums = ps.Select((p, i) => p.ParameterType == typeof(IntPtr) ? $"(double)(intptr_t)a{i}" : $"(double)a{i}").ToList();
+    var nums = ps.Select((p, i) => CType(p.ParameterType, p) == "void *" ? $"(double)(intptr_t)a{i}" : $"(double)a{i}").ToList();
     c.Append(ps.Length == 0
         ? $"    engine_record(\"{m.Name}\", 0, 0);\n"
         : $"    double args[] = {{ {string.Join(", ", nums)} }};\n    engine_record(\"{m.Name}\", {ps.Length}, args);\n");
