@@ -31,7 +31,7 @@ foreach (var m in entries)
     if (setter > 0 && (ps.Length == 1 || ps.Length == 2 && self == "a0") && IsNumber(ps[^1].ParameterType))
     {
         var floating = ps[^1].ParameterType == typeof(float) || ps[^1].ParameterType == typeof(double);
-        c.Append($"    engine_store_{(floating ? "double" : "int")}(\"{Key(m.Name, setter)}\", {(ps.Length == 2 ? "a0" : "0")}, a{ps.Length - 1});\n");
+        c.Append($"    engine_store_{(floating ? "double" : "int")}(\"{Key(m.Name, setter)}\", {self}, a{ps.Length - 1});\n");
     }
     else if (getter > 0 && (ps.Length == 0 || ps.Length == 1 && self == "a0") && IsNumber(m.ReturnType))
     {
